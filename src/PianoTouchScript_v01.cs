@@ -11,6 +11,68 @@ using UnityEngine;
 
 public partial class PianoTouchScript_v01 : MonoBehaviour
 {
+	// The 176 sound sources that Start creates, in two banks, Sound to Sound87 and Soundx to Sound87x
+	public GameObject Sound, Sound1, Sound2, Sound3, Sound4, Sound5, Sound6, Sound7, Sound8, Sound9, Sound10,
+		Sound11, Sound12, Sound13, Sound14, Sound15, Sound16, Sound17, Sound18, Sound19, Sound20, Sound21,
+		Sound22, Sound23, Sound24, Sound25, Sound26, Sound27, Sound28, Sound29, Sound30, Sound31, Sound32,
+		Sound33, Sound34, Sound35, Sound36, Sound37, Sound38, Sound39, Sound40, Sound41, Sound42, Sound43,
+		Sound44, Sound45, Sound46, Sound47, Sound48, Sound49, Sound50, Sound51, Sound52, Sound53, Sound54,
+		Sound55, Sound56, Sound57, Sound58, Sound59, Sound60, Sound61, Sound62, Sound63, Sound64, Sound65,
+		Sound66, Sound67, Sound68, Sound69, Sound70, Sound71, Sound72, Sound73, Sound74, Sound75, Sound76,
+		Sound77, Sound78, Sound79, Sound80, Sound81, Sound82, Sound83, Sound84, Sound85, Sound86, Sound87;
+	public GameObject Soundx, Sound1x, Sound2x, Sound3x, Sound4x, Sound5x, Sound6x, Sound7x, Sound8x, Sound9x, Sound10x,
+		Sound11x, Sound12x, Sound13x, Sound14x, Sound15x, Sound16x, Sound17x, Sound18x, Sound19x, Sound20x, Sound21x,
+		Sound22x, Sound23x, Sound24x, Sound25x, Sound26x, Sound27x, Sound28x, Sound29x, Sound30x, Sound31x, Sound32x,
+		Sound33x, Sound34x, Sound35x, Sound36x, Sound37x, Sound38x, Sound39x, Sound40x, Sound41x, Sound42x, Sound43x,
+		Sound44x, Sound45x, Sound46x, Sound47x, Sound48x, Sound49x, Sound50x, Sound51x, Sound52x, Sound53x, Sound54x,
+		Sound55x, Sound56x, Sound57x, Sound58x, Sound59x, Sound60x, Sound61x, Sound62x, Sound63x, Sound64x, Sound65x,
+		Sound66x, Sound67x, Sound68x, Sound69x, Sound70x, Sound71x, Sound72x, Sound73x, Sound74x, Sound75x, Sound76x,
+		Sound77x, Sound78x, Sound79x, Sound80x, Sound81x, Sound82x, Sound83x, Sound84x, Sound85x, Sound86x, Sound87x;
+	// Whether key n (white 0 to 51, black 52 to 87) has played since it was last released
+	public bool playedSound, playedSound1, playedSound2, playedSound3, playedSound4, playedSound5, playedSound6, playedSound7,
+		playedSound8, playedSound9, playedSound10, playedSound11, playedSound12, playedSound13, playedSound14, playedSound15,
+		playedSound16, playedSound17, playedSound18, playedSound19, playedSound20, playedSound21, playedSound22, playedSound23,
+		playedSound24, playedSound25, playedSound26, playedSound27, playedSound28, playedSound29, playedSound30, playedSound31,
+		playedSound32, playedSound33, playedSound34, playedSound35, playedSound36, playedSound37, playedSound38, playedSound39,
+		playedSound40, playedSound41, playedSound42, playedSound43, playedSound44, playedSound45, playedSound46, playedSound47,
+		playedSound48, playedSound49, playedSound50, playedSound51, playedSound52, playedSound53, playedSound54, playedSound55,
+		playedSound56, playedSound57, playedSound58, playedSound59, playedSound60, playedSound61, playedSound62, playedSound63,
+		playedSound64, playedSound65, playedSound66, playedSound67, playedSound68, playedSound69, playedSound70, playedSound71,
+		playedSound72, playedSound73, playedSound74, playedSound75, playedSound76, playedSound77, playedSound78, playedSound79,
+		playedSound80, playedSound81, playedSound82, playedSound83, playedSound84, playedSound85, playedSound86, playedSound87;
+	public bool sustain, inst1 = true, inst2, inst3;
+	// Hit areas and textures' places of the keys, which OnGUI works out each frame
+	public Rect RectHead;
+	public Rect Rect0, Rect1, Rect2, Rect3, Rect4, Rect5, Rect6, Rect7, Rect8, Rect9, Rect10, Rect11, Rect12,
+		Rect13, Rect14, Rect15, Rect16, Rect17, Rect18, Rect19, Rect20, Rect21, Rect22, Rect23, Rect24, Rect25,
+		Rect26, Rect27, Rect28, Rect29, Rect30, Rect31, Rect32, Rect33, Rect34, Rect35, Rect36, Rect37, Rect38,
+		Rect39, Rect40, Rect41, Rect42, Rect43, Rect44, Rect45, Rect46, Rect47, Rect48, Rect49, Rect50, Rect51;
+	public Rect Rect0Image, Rect1Image, Rect2Image, Rect3Image, Rect4Image, Rect5Image, Rect6Image, Rect7Image, Rect8Image,
+		Rect9Image, Rect10Image, Rect11Image, Rect12Image, Rect13Image, Rect14Image, Rect15Image, Rect16Image, Rect17Image,
+		Rect18Image, Rect19Image, Rect20Image, Rect21Image, Rect22Image, Rect23Image, Rect24Image, Rect25Image, Rect26Image,
+		Rect27Image, Rect28Image, Rect29Image, Rect30Image, Rect31Image, Rect32Image, Rect33Image, Rect34Image, Rect35Image,
+		Rect36Image, Rect37Image, Rect38Image, Rect39Image, Rect40Image, Rect41Image, Rect42Image, Rect43Image, Rect44Image,
+		Rect45Image, Rect46Image, Rect47Image, Rect48Image, Rect49Image, Rect50Image, Rect51Image;
+	public Rect Rect0b, Rect1b, Rect2b, Rect3b, Rect4b, Rect5b, Rect6b, Rect7b, Rect8b, Rect9b, Rect10b, Rect11b,
+		Rect12b, Rect13b, Rect14b, Rect15b, Rect16b, Rect17b, Rect18b, Rect19b, Rect20b, Rect21b, Rect22b, Rect23b,
+		Rect24b, Rect25b, Rect26b, Rect27b, Rect28b, Rect29b, Rect30b, Rect31b, Rect32b, Rect33b, Rect34b, Rect35b;
+	public Rect RectTop0, RectTop1, RectTop2, RectTop4, RectTop5, RectTop8, RectTop9, RectTop11,
+		RectTop12, RectTop15, RectTop16, RectTop18, RectTop19, RectTop22, RectTop23, RectTop25,
+		RectTop26, RectTop29, RectTop30, RectTop32, RectTop33, RectTop36, RectTop37, RectTop39,
+		RectTop40, RectTop43, RectTop44, RectTop46, RectTop47, RectTop50, RectTop51;
+	// Assets that the scene hands in
+	public AudioClip Instrument1, Instrument2, Instrument3;
+	public Texture Header, WhiteKey, WhiteKeyDown, BlackKey, BlackKeyDown, SustainButton_1, SustainButton_2,
+		Inst1Button_1, Inst1Button_2, Inst2Button_1, Inst2Button_2, Inst3Button_1, Inst3Button_2;
+	public GUIStyle style;
+	// Settings: volumes from 0 to 1, octave offsets in whole octaves, white keys across the screen
+	public float Vol1 = 0.8f, Vol2 = 0.8f, Vol3 = 0.8f, NoteOffVol = 0.1f;
+	public int Inst1Offset = -4, Inst2Offset = -4, Inst3Offset = -4;
+	public float vSliderValue = 10f;
+	// State
+	public float CurrentVol, hSliderValue, keys;
+	public int OctaveOffset, TransposeOffset, W, H, yOffset;
+
 	/// <summary>
 	/// Start runs once, before this behaviour's first frame update, so every field it fills is
 	/// ready for code that reads it each frame. It takes no arguments and returns nothing; all its
