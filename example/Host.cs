@@ -70,7 +70,7 @@ public class Host
 			GameObject source = field.GetValue (piano) as GameObject;
 			if (source != null && source.audio.isPlaying)
 				playing.Add (string.Format (CultureInfo.InvariantCulture, "{0} {1} pitch {2:0.000} volume {3:0.00}",
-					field.Name, source.audio.clip == null ? "none" : source.audio.clip.name, source.audio.pitch, source.audio.volume));
+					field.Name, source.audio.clip.name, source.audio.pitch, source.audio.volume));
 		}
 		return string.Join (", ", playing);
 	}
@@ -81,7 +81,7 @@ public class Host
 		StringBuilder text = new StringBuilder ();
 		foreach (KeyValuePair<Texture, Rect> draw in GUI.drawn)
 			text.AppendLine (string.Format (CultureInfo.InvariantCulture, "{0} {1:0.##} {2:0.##} {3:0.##} {4:0.##}",
-				draw.Key == null ? "none" : draw.Key.name, draw.Value.x, draw.Value.y, draw.Value.width, draw.Value.height));
+				draw.Key.name, draw.Value.x, draw.Value.y, draw.Value.width, draw.Value.height));
 		return text.ToString ();
 	}
 

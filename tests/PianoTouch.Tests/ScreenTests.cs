@@ -2,7 +2,6 @@
 // 1000 x 500 screen with 10 white keys across it: yOffset 100, H 400, keys 100 wide.
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -11,10 +10,10 @@ using Xunit;
 public class ScreenTests
 {
 	// Where OnGUI's black keys sit: black K lies between white Left[K] and the next one.
-	public static readonly int[] Left = { 0, 2, 3, 5, 6, 7, 9, 10, 12, 13, 14, 16, 17, 19, 20, 21, 23, 24, 26,
+	static readonly int[] Left = { 0, 2, 3, 5, 6, 7, 9, 10, 12, 13, 14, 16, 17, 19, 20, 21, 23, 24, 26,
 		27, 28, 30, 31, 33, 34, 35, 37, 38, 40, 41, 42, 44, 45, 47, 48, 49 };
 
-	public static List<GameObject> Sources (PianoTouchScript_v01 piano)
+	static List<GameObject> Sources (PianoTouchScript_v01 piano)
 	{
 		return typeof (PianoTouchScript_v01).GetFields ().Where (f => f.FieldType == typeof (GameObject))
 			.Select (f => (GameObject)f.GetValue (piano)).ToList ();
