@@ -19,9 +19,10 @@ public class ScreenTests
 			.Select (f => (GameObject)f.GetValue (piano)).ToList ();
 	}
 
-	static List<string> Drawn ()
+	// The host's listing of the last screen, a line a texture
+	static List<string> Drawn (Host host)
 	{
-		return GUI.drawn.Select (d => d.Key.name + " " + d.Value.x + " " + d.Value.y + " " + d.Value.width + " " + d.Value.height).ToList ();
+		return host.Drawn ().Split ('\n', System.StringSplitOptions.RemoveEmptyEntries).ToList ();
 	}
 
 	[Fact]
@@ -38,12 +39,12 @@ public class ScreenTests
 	[Fact]
 	public void TheScreenShowsTheHeaderTheButtonsAnd88ReleasedKeys ()
 	{
-		new Host (1000, 500);
+		Host host = new Host (1000, 500);
 		List<string> expected = new List<string> { "Header 0 0 1000 100", "SustainButton_2 363 25 50 50",
 			"Inst1Button_1 438 25 50 50", "Inst2Button_2 513 25 50 50", "Inst3Button_2 588 25 50 50" };
 		for (int n = 0; n < 52; n++) expected.Add ("WhiteKey " + (100 * n - 2100) + " 100 100 400");
 		foreach (int left in Left) expected.Add ("BlackKey " + (100 * left + 50 - 2100) + " 100 100 200");
-		Assert.Equal (expected, Drawn ());
+		Assert.Equal (expected, Drawn (host));
 	}
 
 	[Fact]
@@ -53,11 +54,11 @@ public class ScreenTests
 		host.Frame ("mouse 380 40");
 		host.Frame ("");
 		Assert.True (host.piano.sustain);
-		Assert.Equal ("SustainButton_1 363 25 50 50", Drawn ()[1]);
+		Assert.Equal ("SustainButton_1 363 25 50 50", Drawn (host)[1]);
 		host.Frame ("mouse 380 40");
 		host.Frame ("");
 		Assert.False (host.piano.sustain);
-		Assert.Equal ("SustainButton_2 363 25 50 50", Drawn ()[1]);
+		Assert.Equal ("SustainButton_2 363 25 50 50", Drawn (host)[1]);
 	}
 
 	[Theory]
@@ -80,7 +81,7 @@ public class ScreenTests
 		Assert.Equal (new float[] { -4, -3, -5 }[chosen - 1], piano.OctaveOffset);
 		Assert.Equal (new float[] { 0.9f, 0.5f, 0.3f }[chosen - 1], piano.CurrentVol);
 		for (int n = 1; n <= 3; n++)
-			Assert.StartsWith ("Inst" + n + "Button_" + (n == chosen ? 1 : 2), Drawn ()[1 + n]);
+			Assert.StartsWith ("Inst" + n + "Button_" + (n == chosen ? 1 : 2), Drawn (host)[1 + n]);
 	}
 
 	[Fact]
@@ -89,7 +90,7 @@ public class ScreenTests
 		Host host = new Host (1000, 500);
 		host.Frame ("mouse 875 60");
 		Assert.Equal (new float[] { 12.5f, 12.5f, 80 }, new float[] { host.piano.vSliderValue, host.piano.keys, host.piano.Rect0Image.width });
-		Assert.Equal ("WhiteKey -2100 100 80 400", Drawn ()[5]);
+		Assert.Equal ("WhiteKey -2100 100 80 400", Drawn (host)[5]);
 	}
 
 	[Fact]
@@ -98,9 +99,9 @@ public class ScreenTests
 		Host host = new Host (1000, 500);
 		host.Frame ("mouse 75 60");
 		Assert.Equal (1050, host.piano.hSliderValue);
-		Assert.Equal ("WhiteKey -1050 100 100 400", Drawn ()[5]);
+		Assert.Equal ("WhiteKey -1050 100 100 400", Drawn (host)[5]);
 		host.Frame ("mouse 125 60");
 		Assert.Equal (2100, host.piano.hSliderValue);
-		Assert.Equal ("WhiteKey -2000 100 100 400", Drawn ()[6]);
+		Assert.Equal ("WhiteKey -2000 100 100 400", Drawn (host)[6]);
 	}
 }
