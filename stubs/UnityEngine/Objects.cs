@@ -12,8 +12,6 @@ namespace UnityEngine
 
 	public class Component : Object
 	{
-		public GameObject gameObject { get; internal set; }
-
 		// Calls this component's method of that name, private ones too, as the engine calls Start;
 		// a component without one is left alone.
 		public void SendMessage (string methodName)
@@ -49,7 +47,6 @@ namespace UnityEngine
 		public T AddComponent<T> () where T : Component, new()
 		{
 			T component = new T ();
-			component.gameObject = this;
 			components.Add (component);
 			return component;
 		}
