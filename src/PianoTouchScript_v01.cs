@@ -70,8 +70,8 @@ public partial class PianoTouchScript_v01 : MonoBehaviour
 	public int Inst1Offset = -4, Inst2Offset = -4, Inst3Offset = -4;
 	public float vSliderValue = 10f;
 	// State
-	public float CurrentVol, hSliderValue, keys;
-	public int OctaveOffset, TransposeOffset, W, H, yOffset;
+	public float CurrentVol, hSliderValue, keys, H;
+	public int OctaveOffset, TransposeOffset, W, yOffset;
 
 	/// <summary>
 	/// Start runs once, before this behaviour's first frame update, so every field it fills is

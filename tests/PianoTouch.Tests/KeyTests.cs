@@ -14,11 +14,12 @@ public class KeyTests
 	}
 
 	[Theory]
-	[InlineData ("mouse 250 400")] // the white key's lower half
-	[InlineData ("mouse 220 200")] // its top part, beside the black key
-	public void AClickOnAWhiteKeyPlaysItsSourceAndDrawsItDown (string click)
+	[InlineData ("mouse 250 400", 500)] // the white key's lower half
+	[InlineData ("mouse 220 200", 500)] // its top part, beside the black key
+	[InlineData ("mouse 250 500.5", 501)] // the bottom row, where the keyboard's height is odd
+	public void AClickOnAWhiteKeyPlaysItsSourceAndDrawsItDown (string click, int height)
 	{
-		Host host = new Host (1000, 500);
+		Host host = new Host (1000, height);
 		host.Frame (click);
 		host.Frame (click);
 		Assert.Equal ("Sound23 Instrument1 pitch 0.595 volume 0.80", host.Playing ());
