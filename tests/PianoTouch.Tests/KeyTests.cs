@@ -1,6 +1,6 @@
-// Jobs 3 and 4, and the example's own run: keys played and released, driven as the example drives
-// the piano, on a 1000 x 500 screen where white key 23 (C4, 39 semitones above A0) spans x 200 to
-// 300 and black key 16 (C#4, Sound68) spans x 250 to 350 above y 300.
+// Keys played and released, and the example's own run, driven as the example drives the piano, on
+// a 1000 x 500 screen where white key 23 (C4, 39 semitones above A0) spans x 200 to 300 and black
+// key 16 (C#4, Sound68) spans x 250 to 350 above y 300.
 using System;
 using System.IO;
 using UnityEngine;

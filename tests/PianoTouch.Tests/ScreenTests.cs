@@ -1,5 +1,5 @@
-// Jobs 1, 2, 5, 6, 7 and 8: start-up and the screen, driven as the example drives the piano, on a
-// 1000 x 500 screen with 10 white keys across it: yOffset 100, H 400, keys 100 wide.
+// Start-up and the screen, driven as the example drives the piano, on a 1000 x 500 screen with 10
+// white keys across it: yOffset 100, H 400, keys 100 wide.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
