@@ -39,7 +39,7 @@ namespace UnityEngine
 			get
 			{
 				foreach (Component component in components)
-					if (component is AudioSource) return (AudioSource)component;
+					if (component is AudioSource source) return source;
 				return null;
 			}
 		}
